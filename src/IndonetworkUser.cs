@@ -1,0 +1,8 @@
+namespace Obsalin
+{
+    public class IndonetworkUser
+    {
+
+        public IndonetworkUserData data { get; set; }
+    }
+}
