@@ -1,8 +1,10 @@
 using System;
 using System.CodeDom.Compiler;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Resources;
 using System.Windows.Forms;
@@ -12,6 +14,21 @@ namespace Obsalin
 {
 	public partial class FrmMymyancarCom : FrmWithCallBack
 	{
+		public FrmMymyancarCom()
+		{
+			InitializeComponent();
+		}
+
+		protected override void OnLoad(EventArgs e)
+		{
+			base.OnLoad(e);
+			string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Lists.json");
+			foreach (KeyValuePair<string, string> list in Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(File.ReadAllText(path)))
+			{
+				SaveToList.Nodes.Add(list.Key, list.Value);
+			}
+		}
+
 		private async void BtnProsesClick(object sender, EventArgs e)
 		{
 			int step = 0;
@@ -70,7 +87,7 @@ namespace Obsalin
 				step = 5;
 				timerSaveSetting.Enabled = true;
 				timerSaveToDb.Enabled = true;
-				this.Session.LastUpdate = DateTime.Now;
+				this.Session.LastUpdate = DateTime.UtcNow;
 				SaveSession(false);
 				step = 6;
 				await Browser.InitDriver("");
