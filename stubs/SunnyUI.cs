@@ -1,5 +1,5 @@
 // Stand-in for the SunnyUI package, which is not served here: only the members this program calls.
-using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Sunny.UI
@@ -31,19 +31,8 @@ namespace Sunny.UI
         // The texts of the checked nodes at any depth; empty while none is checked.
         public override string Text
         {
-            get => string.Join(", ", CheckedTexts(Nodes));
+            get => string.Join(", ", Obsalin.TreeviewHelper.Descendants(Nodes).Where(n => n.Checked).Select(n => n.Text));
             set { }
-        }
-
-        private static IEnumerable<string> CheckedTexts(TreeNodeCollection nodes)
-        {
-            foreach (TreeNode node in nodes)
-            {
-                if (node.Checked)
-                    yield return node.Text;
-                foreach (var text in CheckedTexts(node.Nodes))
-                    yield return text;
-            }
         }
     }
 }
