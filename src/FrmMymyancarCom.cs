@@ -32,6 +32,7 @@ namespace Obsalin
 		private async void BtnProsesClick(object sender, EventArgs e)
 		{
 			int step = 0;
+			string text = BtnProses.Text;
 			try
 			{
 				step = 1;
@@ -96,6 +97,18 @@ namespace Obsalin
 			{
 				Exception ex2 = ex;
 				AddLog(string.Format(RD(468), step, ex2.Message), RD(43), false);
+				timerSaveSetting.Enabled = false;
+				timerSaveToDb.Enabled = false;
+				this.Session.IsProcessing = false;
+				BtnProses.Text = text;
+				Category.Enabled = true;
+				LimitResults.Enabled = true;
+				SaveToList.Enabled = true;
+				BtnAddList.Enabled = true;
+				BtnRefreshList.Enabled = true;
+				BtnOtherOptions.Enabled = true;
+				BtnActions.Enabled = true;
+				BtnProses.Enabled = true;
 			}
 		}
 	}

@@ -88,6 +88,7 @@ public class MymyancarComTests
         Find<Button>(form, "BtnProses").PerformClick();
         Assert.Single(Find<DataGridList<Log>>(form, "Log").Datas);
         Assert.Null(form.Browser.Driver);
+        Assert.True(Find<Button>(form, "BtnProses").Enabled);
         menu.Close();
     }
 
