@@ -95,8 +95,7 @@ namespace Obsalin
 			}
 			catch (Exception ex)
 			{
-				Exception ex2 = ex;
-				AddLog(string.Format(RD(468), step, ex2.Message), RD(43), false);
+				AddLog(string.Format(RD(468), step, ex.Message), RD(43), false);
 				timerSaveSetting.Enabled = false;
 				timerSaveToDb.Enabled = false;
 				this.Session.IsProcessing = false;
