@@ -52,7 +52,7 @@ namespace Obsalin
 				step = 4;
 				this.Session.LastProcess = "";
 				AddLog(BaseConfig<CT>.Current.Starting, "-", false);
-				((dynamic)FrmMenu).ShowLoginPage(this.Account, RD(9));
+				FrmMenu.ShowLoginPage(this.Account, RD(9));
 				Log.ClearData();
 				Result.ClearData();
 				this.Session.Targets.Clear();

@@ -7,7 +7,7 @@ namespace Obsalin
     public class FrmWithCallBack : Sunny.UI.UIForm
     {
         public AppSession Session { get; set; }
-        public object FrmMenu { get; set; }
+        public FrmMenu FrmMenu { get; set; }
         public string Account { get => Session.Cfg.Username; }
         public Browser Browser { get; set; } = new Browser();
         protected DataGridList<Log> Log = new DataGridList<Log> { Name = "Log" };
